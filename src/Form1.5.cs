@@ -6,7 +6,6 @@ using PdfSharp;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using System.IO.Ports;
-using FKComDLL;
 using System.Globalization;
 using System.Resources;
 using System.Reflection;

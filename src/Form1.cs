@@ -1,7 +1,6 @@
 using System;
 using PdfSharp;
 using PdfSharp.Pdf;
-using PdfSharp.Pdf.AcroForms;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
@@ -78,6 +77,14 @@ namespace CDMR_NEU_Kommunikation
 
         bool checkVersion;
 
+        /// <summary>
+        /// Offset of the parameter fields in Parameter: 2 in the new layout, which starts with
+        /// device number and serial number, 0 in the old one. PARAMETER_MAX is the field count
+        /// of the layout: 73 new, 71 old. Both start with the new layout, as isNewVersion does.
+        /// </summary>
+        int PVerschiebung = 2;
+        static int PARAMETER_MAX = 73;
+
         private string GeraetPKNummer_inDatei = "";
         private string GeraetPKNummer = "";
 
@@ -91,7 +98,6 @@ namespace CDMR_NEU_Kommunikation
 
         #region Steuerelemente
 
-        private IContainer components;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem dateiToolStripMenuItem;
         private ToolStripMenuItem öffnenToolStripMenuItem;
