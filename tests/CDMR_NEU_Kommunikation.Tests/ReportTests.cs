@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using CDMR_NEU_Kommunikation.Properties;
 using Xunit;
 
@@ -12,7 +13,12 @@ namespace CDMR_NEU_Kommunikation.Tests
         /// <summary>Runs one of poppler's tools on a PDF and returns what it prints.</summary>
         private static string Poppler(string tool, string arguments)
         {
-            ProcessStartInfo start = new ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            ProcessStartInfo start = new ProcessStartInfo(tool, arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                StandardOutputEncoding = Encoding.UTF8
+            };
             using (Process process = Process.Start(start))
             {
                 string output = process.StandardOutput.ReadToEnd();
@@ -48,7 +54,7 @@ namespace CDMR_NEU_Kommunikation.Tests
                 string path = Print(h, "druckenToolStripMenuItem");
 
                 Assert.All(h.Messages, m => Assert.Equal(Resources.saveDocSavingError, m));
-                string text = Poppler("pdftotext", "-layout \"" + path + "\" -");
+                string text = Poppler("pdftotext", "-enc UTF-8 -layout \"" + path + "\" -");
                 Assert.Contains(Resources.docGeneral, text);
                 Assert.EndsWith("[4-LEITER/3-LEITER] 4-LEITER", Line(text, Resources.docMain));
                 Assert.EndsWith(" Ein 110,00% 2,00% 0,10s 0,10s", Line(text, "110,00%"));
@@ -74,8 +80,8 @@ namespace CDMR_NEU_Kommunikation.Tests
 
                 Assert.All(h.Messages, m => Assert.Equal(Resources.saveEventLogSavingError, m));
                 Assert.Equal("Pages: 2", Line(Poppler("pdfinfo", "\"" + path + "\""), "Pages:"));
-                string page1 = Poppler("pdftotext", "-layout -f 1 -l 1 \"" + path + "\" -");
-                string page2 = Poppler("pdftotext", "-layout -f 2 -l 2 \"" + path + "\" -");
+                string page1 = Poppler("pdftotext", "-enc UTF-8 -layout -f 1 -l 1 \"" + path + "\" -");
+                string page2 = Poppler("pdftotext", "-enc UTF-8 -layout -f 2 -l 2 \"" + path + "\" -");
                 Assert.StartsWith("Event 001: 01.02.2026 10:15:30 ", Line(page1, "Event 001"));
                 Assert.Equal("50,00Hz 230,0V 230,0V 230,0V", Line(page1, "50,00Hz"));
                 Assert.Equal(50, page1.Split('\n').Count(l => l.Contains("Event 0")));
