@@ -98,6 +98,14 @@ namespace CDMR_NEU_Kommunikation.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Chooses the port, gives a command through the menu and reads it on the far end.</summary>
+        private static string Command(SerialLine line, Harness h, string menuItem)
+        {
+            ChoosePort(h);
+            h.Click(menuItem);
+            return line.ReadCommand();
+        }
+
         private static Color PortColor(Harness h)
         {
             return h.Get<ToolStripMenuItem>("comportToolStripMenuItem").BackColor;
@@ -196,9 +204,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                ChoosePort(h);
-                h.Click("parameterEmpfangenToolStripMenuItem");
-                Assert.Equal("P", line.ReadCommand());
+                Assert.Equal("P", Command(line, h, "parameterEmpfangenToolStripMenuItem"));
 
                 string reply = Settings((41, "5130")) + "FIN\r\n";
                 line.Reply(Bytes(reply.Substring(0, 100)));
@@ -216,9 +222,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                ChoosePort(h);
-                h.Click("parameterEmpfangenToolStripMenuItem");
-                line.ReadCommand();
+                Command(line, h, "parameterEmpfangenToolStripMenuItem");
 
                 line.Reply(Bytes("Error:Busy;FIN\r\n"));
                 Harness.Wait(1000);
@@ -235,9 +239,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                ChoosePort(h);
-                h.Click("parameterEmpfangenToolStripMenuItem");
-                line.ReadCommand();
+                Command(line, h, "parameterEmpfangenToolStripMenuItem");
 
                 line.Reply(Bytes("98828289;4711;0;6000;FIN\r\n"));
 
@@ -254,9 +256,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                ChoosePort(h);
-                h.Click("ereignisspeicherEmpfangenToolStripMenuItem");
-                Assert.Equal("E", line.ReadCommand());
+                Assert.Equal("E", Command(line, h, "ereignisspeicherEmpfangenToolStripMenuItem"));
 
                 line.Reply(new byte[18 * 99]);
                 line.Reply(Bytes("FIN\r\n"));
