@@ -18,4 +18,4 @@ gcc -shared -fPIC -O2 -Wall -o stubs/ptyfix/ptyfix.so stubs/ptyfix/ptyfix.c -ldl
 dotnet build CDMR_NEU_Kommunikation.slnx
 
 export LD_PRELOAD="$PWD/stubs/ptyfix/ptyfix.so" LC_ALL=de_DE.ISO-8859-1 DOTNET_CLI_UI_LANGUAGE=en
-xvfb-run -a dotnet test --no-build tests/CDMR_NEU_Kommunikation.Tests
+timeout 1800 xvfb-run -a dotnet test --no-build tests/CDMR_NEU_Kommunikation.Tests

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CDMR_NEU_Kommunikation.Properties;
 using Xunit;
@@ -26,6 +27,8 @@ namespace CDMR_NEU_Kommunikation.Tests
 
         public SerialLine()
         {
+            // A link left by a run that was killed would point at a pty that is gone.
+            File.Delete(Port);
             socat = Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Far);
             Harness.Pump(() => File.Exists(Port) && File.Exists(Far));
         }
@@ -45,14 +48,19 @@ namespace CDMR_NEU_Kommunikation.Tests
             Thread.Sleep(1000);
         }
 
-        /// <summary>Reads one command the program sent, up to its \r.</summary>
+        /// <summary>Reads one command the program sent, up to its \r; fails when none comes.</summary>
         public string ReadCommand()
         {
             if (far == null) far = new FileStream(Far, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            StringBuilder command = new StringBuilder();
-            int b;
-            while ((b = far.ReadByte()) != '\r') command.Append((char)b);
-            return command.ToString();
+            Task<string> read = Task.Run(() =>
+            {
+                StringBuilder command = new StringBuilder();
+                int b;
+                while ((b = far.ReadByte()) > 0 && b != '\r') command.Append((char)b);
+                return command.ToString();
+            });
+            Assert.True(read.Wait(8000), "no command");
+            return read.Result;
         }
 
         public void Reply(byte[] bytes)
@@ -69,6 +77,9 @@ namespace CDMR_NEU_Kommunikation.Tests
                 process.Kill();
                 process.WaitForExit();
             }
+            // Killed, socat leaves its links behind.
+            File.Delete(Port);
+            File.Delete(Far);
         }
     }
 
