@@ -34,6 +34,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", Members)
                 .GetValue(AppDomain.CurrentDomain);
             if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => Directory.Delete(TempFolder, true);
             // The host part that Mono lacks, as the launcher starts it for the program.
             new SerialHost.DataReceivedPump().Start();
         }
@@ -134,9 +135,12 @@ namespace CDMR_NEU_Kommunikation.Tests
             return (T)typeof(FileDialog).GetField(name, Members).GetValue(dialog);
         }
 
+        private static readonly string TempFolder = Directory.CreateDirectory(
+            Path.Combine(Path.GetTempPath(), "cdmr-test-" + Guid.NewGuid().ToString("N"))).FullName;
+
         public static string TempFile(string extension)
         {
-            return Path.Combine(Path.GetTempPath(), "cdmr-test-" + Guid.NewGuid().ToString("N") + extension);
+            return Path.Combine(TempFolder, Guid.NewGuid().ToString("N") + extension);
         }
 
         public void Dispose()
