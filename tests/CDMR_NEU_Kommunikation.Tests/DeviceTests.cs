@@ -87,10 +87,8 @@ namespace CDMR_NEU_Kommunikation.Tests
     {
         private static string Settings(params (int offset, string value)[] changes)
         {
-            string[] fields = File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "Startup.par").Split(';');
+            string[] fields = Harness.Standard(changes);
             fields[1] = "4711";
-            foreach ((int offset, string value) in changes)
-                fields[2 + offset] = value;
             return string.Join(";", fields);
         }
 

@@ -135,6 +135,15 @@ namespace CDMR_NEU_Kommunikation.Tests
             return (T)typeof(FileDialog).GetField(name, Members).GetValue(dialog);
         }
 
+        /// <summary>The shipped standard parameters with the given fields (offsets of the new layout) changed.</summary>
+        public static string[] Standard(params (int offset, string value)[] changes)
+        {
+            string[] fields = File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "Startup.par").Split(';');
+            foreach ((int offset, string value) in changes)
+                fields[2 + offset] = value;
+            return fields;
+        }
+
         private static readonly string TempFolder = Directory.CreateDirectory(
             Path.Combine(Path.GetTempPath(), "cdmr-test-" + Guid.NewGuid().ToString("N"))).FullName;
 

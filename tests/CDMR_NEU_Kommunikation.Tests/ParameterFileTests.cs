@@ -9,15 +9,6 @@ namespace CDMR_NEU_Kommunikation.Tests
 {
     public class ParameterFileTests
     {
-        /// <summary>The shipped standard parameters with the given fields (offsets of the new layout) changed.</summary>
-        private static string[] Standard(params (int offset, string value)[] changes)
-        {
-            string[] fields = File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "Startup.par").Split(';');
-            foreach ((int offset, string value) in changes)
-                fields[2 + offset] = value;
-            return fields;
-        }
-
         private static string Write(string[] fields)
         {
             string path = Harness.TempFile(".par");
@@ -36,7 +27,7 @@ namespace CDMR_NEU_Kommunikation.Tests
         {
             using (Harness h = new Harness())
             {
-                string[] fields = Standard((16, "11200"), (41, "5120"), (65, "1"));
+                string[] fields = Harness.Standard((16, "11200"), (41, "5120"), (65, "1"));
                 fields[1] = "4711";
                 Open(h, Write(fields));
 
@@ -56,7 +47,7 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (Harness h = new Harness())
             {
                 // The old layout has no device and serial number in front: it starts with the wiring field.
-                string[] fields = Standard((0, "1"), (9, "100"), (26, "8500")).Skip(2).ToArray();
+                string[] fields = Harness.Standard((0, "1"), (9, "100"), (26, "8500")).Skip(2).ToArray();
                 Open(h, Write(fields));
 
                 Assert.Equal(0, h.Get<int>("PVerschiebung"));
@@ -72,7 +63,7 @@ namespace CDMR_NEU_Kommunikation.Tests
         {
             using (Harness h = new Harness())
             {
-                Open(h, Write(Standard((16, "11200"), (21, "99999"), (26, "8500"))));
+                Open(h, Write(Harness.Standard((16, "11200"), (21, "99999"), (26, "8500"))));
 
                 Assert.Single(h.Messages);
                 Assert.Equal(112.00m, h.Value("num_up_wert"));
