@@ -2234,6 +2234,7 @@ namespace CDMR_NEU_Kommunikation
             0});
             this.num_dfdt_dtwert.Location = new System.Drawing.Point(145, 85);
             this.num_dfdt_dtwert.Name = "num_dfdt_dtwert";
+            this.num_dfdt_dtwert.ReadOnly = true;
             this.num_dfdt_dtwert.Size = new System.Drawing.Size(90, 20);
             this.num_dfdt_dtwert.Value = new decimal(new int[] {
             1,
