@@ -321,8 +321,8 @@ namespace CDMR_NEU_Kommunikation
                     // An exception here or anywhere above is reported as the generic open error,
                     // and Parameter_Loaded then stays unchanged.
                     InsertParameterIntoForm(false);              //Parameter im Form einfügen
+                    Parameter_Loaded = true;
                 }
-                Parameter_Loaded = true;
             }
             catch
             {

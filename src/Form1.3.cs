@@ -203,9 +203,10 @@ namespace CDMR_NEU_Kommunikation
                 gfx.DrawString(CDMR_NEU_Kommunikation.Properties.Resources.docSign, font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(340, 765, 0, 0), f);
                 // The dotted line sits at baseline 795, just above the frame's bottom edge at 800.
                 gfx.DrawString("........................................................", font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(340, 795, 0, 0), f);
-                // The logo is opened by a relative path, so it is looked up in the process's
-                // current directory. A missing file throws here, outside the try below.
-                using (Stream myStream = File.Open("CE LOGO.png", FileMode.Open, FileAccess.Read))
+                // The logo is opened from the program's folder, as Startup.par is, so a dialog that
+                // changes the current directory does not lose it. A missing file throws here,
+                // outside the try below.
+                using (Stream myStream = File.Open(System.AppDomain.CurrentDomain.BaseDirectory + "CE LOGO.png", FileMode.Open, FileAccess.Read))
                 {
                     // Image.FromStream needs the stream open while the image is in use, so the
                     // copy and the drawing both happen inside the using block.
@@ -214,6 +215,8 @@ namespace CDMR_NEU_Kommunikation
                     // The bitmap is drawn at half its pixel size, e.g. a 200 × 100 image fills 100
                     // × 50 points from (48, 758).
                     gfx.DrawImage(myBitmap, new System.Drawing.Rectangle(48, 758, myBitmap.Width / 2, myBitmap.Height / 2));
+                    myBitmap.Dispose();
+                    img.Dispose();
                 }
                 tabstops = new float[] { 18 };
                 f.SetTabStops(0.0f, tabstops);
@@ -249,6 +252,7 @@ namespace CDMR_NEU_Kommunikation
                 {
                     System.Windows.Forms.MessageBox.Show( CDMR_NEU_Kommunikation.Properties.Resources.saveDocSavingError);
                 }
+                saveD.Dispose();
             }
             else
             {

@@ -183,6 +183,7 @@ namespace CDMR_NEU_Kommunikation
                 {
                     MessageBox.Show(Properties.Resources.saveEventLogSavingError);
                 }
+                dialog.Dispose();
             }
             else
             {
@@ -575,9 +576,13 @@ namespace CDMR_NEU_Kommunikation
 					if (Parameter_Package.Contains("Error:"))
 					{
 						// The error reply is a ';' list. Only "CodeWrong" produces a message, and
-						// any other entry is ignored.
+						// any other entry is ignored. It ends the command, so its flags are cleared
+						// and the next reply is not taken as this command's read-back.
 						Parameter_Package = Parameter_Package.Replace("Error:", "").Replace("\0", "").Replace("FIN\r\n", "");
 						Par_err = Parameter_Package.Split(';');
+						verify = false;
+						PARAMETER_FLAG = false;
+						HISTORY_FLAG = false;
 						for (int i = 0; i < Par_err.GetLength(0); i++)
 						{
 							if (Par_err[i] == "CodeWrong")

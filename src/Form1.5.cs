@@ -81,7 +81,7 @@ namespace CDMR_NEU_Kommunikation
                 else if (cb_nennspannung.Text == Resources.cb_400V || cb_nennspannung.Text == Resources.cb_230V) Parameter[PVerschiebung + 9] = "400";
 
                 //Code-Nummer:
-                Parameter[PVerschiebung + 10] = Code.Text.Substring(0, 4).PadLeft(4, '0');
+                Parameter[PVerschiebung + 10] = Code.Text.PadLeft(4, '0').Substring(0, 4);
 
                 //DATUM:
                 Parameter[PVerschiebung + 11] = DateTime.Now.ToString("ddMMyy");
@@ -233,8 +233,8 @@ namespace CDMR_NEU_Kommunikation
         private void InsertParameterIntoForm(bool startup)
         {
             // Set for the whole fill so CopyParameterFromForm does nothing while fields are only
-            // partly set. It is cleared only at the end of the try block, so when a conversion or
-            // assignment throws, it stays true and later copies stay blocked.
+            // partly set. It is cleared at the end of the try block and, when a conversion or
+            // assignment throws, in the catch, so later copies take the form's values again.
             block_insert_event = true;
             try
             {
@@ -421,6 +421,7 @@ namespace CDMR_NEU_Kommunikation
             }
             catch (Exception ex)
             {
+                block_insert_event = false;
                 // Only the message is shown and nothing is rolled back, so fields already set keep
                 // the received values.
                 MessageBox.Show(ex.Message, Resources.error, MessageBoxButtons.OK, MessageBoxIcon.Error);

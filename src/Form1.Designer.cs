@@ -432,7 +432,7 @@ namespace CDMR_NEU_Kommunikation
                 }
                 if (decimalwert != 0)
                 {
-                    if (decimalwert == 11)
+                    if (decimalwert == 11 || decimalwert == 31)
                     {
                         decimalwert = array[(18 * i) + 10] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 11];
@@ -458,7 +458,7 @@ namespace CDMR_NEU_Kommunikation
                         Ereignisse[j] += ((float)(decimalwert / 100f)).ToString("0.00");
                         Ereignisse[j] += "Hz/s";
                     }
-                    else if (decimalwert == 12)
+                    else if (decimalwert == 12 || decimalwert == 32)
                     {
                         decimalwert = array[(18 * i) + 10] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 11];
@@ -585,11 +585,11 @@ namespace CDMR_NEU_Kommunikation
                         Ereignisse[j] += decimalwert.ToString("0");
                         Ereignisse[j] += "°\t";
                     }
-                    else if (decimalwert < 50 & decimalwert != 48)//alle Messwerte außer dF/dt*100 (11) und delta phi (12)
+                    else if (decimalwert < 50 & decimalwert != 48)//alle Messwerte außer dF/dt*100 (11, 31) und delta phi (12, 32)
                     {
                         decimalwert = array[(18 * i) + 10] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 11];
-                        if (decimalwert > 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
+                        if (decimalwert >= 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
                         else { listhelp += " "; }
                         listhelp += (decimalwert / 100 % 10).ToString();
                         listhelp += ",";
@@ -600,9 +600,9 @@ namespace CDMR_NEU_Kommunikation
                         Ereignisse[j] += "Hz\t";
                         decimalwert = array[(18 * i) + 12] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 13];
-                        if (decimalwert > 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
+                        if (decimalwert >= 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
                         else { listhelp += " "; }
-                        if (decimalwert > 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
+                        if (decimalwert >= 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
                         else { listhelp += " "; }
                         listhelp += (decimalwert / 10 % 10).ToString();
                         listhelp += ",";
@@ -612,9 +612,9 @@ namespace CDMR_NEU_Kommunikation
                         Ereignisse[j] += "V\t";
                         decimalwert = array[(18 * i) + 14] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 15];
-                        if (decimalwert > 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
+                        if (decimalwert >= 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
                         else { listhelp += " "; }
-                        if (decimalwert > 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
+                        if (decimalwert >= 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
                         else { listhelp += " "; }
                         listhelp += (decimalwert / 10 % 10).ToString();
                         listhelp += ",";
@@ -624,9 +624,9 @@ namespace CDMR_NEU_Kommunikation
                         Ereignisse[j] += "V\t";
                         decimalwert = array[(18 * i) + 16] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 17];
-                        if (decimalwert > 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
+                        if (decimalwert >= 1000) { listhelp += (decimalwert / 1000 % 10).ToString(); }
                         else { listhelp += " "; }
-                        if (decimalwert > 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
+                        if (decimalwert >= 100) { listhelp += (decimalwert / 100 % 10).ToString(); }
                         else { listhelp += " "; }
                         listhelp += (decimalwert / 10 % 10).ToString();
                         listhelp += ",";

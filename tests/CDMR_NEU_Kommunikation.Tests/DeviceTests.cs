@@ -167,12 +167,12 @@ namespace CDMR_NEU_Kommunikation.Tests
         }
 
         [Fact]
-        public void SendingWithAWrongCodeShowsCodeWrong()
+        public void SendingWithAWrongCodeShowsCodeWrongAndEndsTheSend()
         {
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                line.StartRelay(Settings((10, "1234")));
+                line.StartRelay(Settings((10, "1234"), (16, "11200")));
                 ChoosePort(h);
                 h.Get<TextBox>("Code").Text = "4321";
 
@@ -180,6 +180,28 @@ namespace CDMR_NEU_Kommunikation.Tests
 
                 Harness.Pump(() => h.Messages.Contains(Resources.errorMsgCodeWrong));
                 Assert.NotEqual(Color.Green, PortColor(h));
+
+                // The next receive fills the form instead of being checked as the send's read-back.
+                AwaitMenu(h);
+                h.Click("parameterEmpfangenToolStripMenuItem");
+                Harness.Pump(() => h.Value("num_up_wert") == 112.00m);
+            }
+        }
+
+        [Fact]
+        public void AShortCodeIsSentPaddedToFourDigits()
+        {
+            using (SerialLine line = new SerialLine())
+            using (Harness h = new Harness())
+            {
+                line.StartRelay(Settings((10, "0012")));
+                ChoosePort(h);
+                h.Get<TextBox>("Code").Text = "12";
+
+                h.Click("parameterSendenToolStripMenuItem");
+
+                Harness.Pump(() => PortColor(h) == Color.Green);
+                Assert.Empty(h.Messages);
             }
         }
 
@@ -189,7 +211,8 @@ namespace CDMR_NEU_Kommunikation.Tests
             using (SerialLine line = new SerialLine())
             using (Harness h = new Harness())
             {
-                line.StartRelay(Settings(), "010226 101530 9 5000 2300 2301 2302", "020226 111500 71");
+                line.StartRelay(Settings(), "010226 101530 9 5000 2300 2301 2302", "020226 111500 71",
+                    "020226 111600 31 150", "020226 111700 32 0 15 1010 20");
                 ChoosePort(h);
 
                 h.Click("ereignisspeicherEmpfangenToolStripMenuItem");
@@ -201,7 +224,10 @@ namespace CDMR_NEU_Kommunikation.Tests
                 Assert.StartsWith("Event 001: 01.02.2026 10:15:30  " + Resources.label80, (string)events.Items[0]);
                 Assert.Contains("50,00Hz  230,0V  230,1V  230,2V", (string)events.Items[0]);
                 Assert.EndsWith(Resources.msgBlockOn, (string)events.Items[1]);
-                Assert.EndsWith(Resources.msgDeviceActive, (string)events.Items[2]);
+                // The returns of dF/dt and of the phase jump show Hz/s and angles, as their trips do.
+                Assert.EndsWith(" 1,50Hz/s", (string)events.Items[2]);
+                Assert.Contains("15°   - 10°     20°", (string)events.Items[3]);
+                Assert.EndsWith(Resources.msgDeviceActive, (string)events.Items[4]);
                 Assert.EndsWith(Resources.msgNoEntry, (string)events.Items[99]);
                 Harness.Pump(() => PortColor(h) == Color.Green);
             }

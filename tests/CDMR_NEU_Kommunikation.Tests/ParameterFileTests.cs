@@ -68,6 +68,24 @@ namespace CDMR_NEU_Kommunikation.Tests
                 Assert.Single(h.Messages);
                 Assert.Equal(112.00m, h.Value("num_up_wert"));
                 Assert.Equal(80.00m, h.Value("num_um_wert"));
+
+                // The failed fill must not keep blocking the copy of the form into the saved file.
+                string path = Harness.TempFile(".par");
+                h.FileNames.Enqueue(path);
+                h.Click("speichernToolStripMenuItem");
+                Assert.Equal("11200", File.ReadAllText(path).Split(';')[2 + 16]);
+            }
+        }
+
+        [Fact]
+        public void CancellingTheOpenDialogLoadsNothing()
+        {
+            using (Harness h = new Harness())
+            {
+                h.Set("Parameter_Loaded", false);
+                h.Click("öffnenToolStripMenuItem");
+
+                Assert.False(h.Get<bool>("Parameter_Loaded"));
             }
         }
 

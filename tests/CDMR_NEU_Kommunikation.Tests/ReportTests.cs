@@ -65,6 +65,25 @@ namespace CDMR_NEU_Kommunikation.Tests
         }
 
         [Fact]
+        public void PrintsTheParametersWhenTheCurrentFolderIsAnother()
+        {
+            string folder = Environment.CurrentDirectory;
+            using (Harness h = new Harness())
+            {
+                // A save dialog can leave the current folder elsewhere; the logo lies beside the program.
+                Environment.CurrentDirectory = Path.GetDirectoryName(Harness.TempFile(""));
+                try
+                {
+                    Assert.True(File.Exists(Print(h, "druckenToolStripMenuItem")));
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                }
+            }
+        }
+
+        [Fact]
         public void PrintsTheEventLogOnTwoPagesOf50Rows()
         {
             using (Harness h = new Harness())
