@@ -1,4 +1,4 @@
-// Stand-in for the GDI+ drawing API of PdfSharp 1.x as Form1.3.cs and Form1.4.cs call it; every
+// Stand-in for the GDI+ drawing API of PdfSharp 1.x as Form1.ParameterReport.cs and Form1.MenusAndDevice.cs call it; every
 // call is handed on to PDFsharp 6.2.4. Only tab stops are laid out here, as PDFsharp 6 has none.
 extern alias PdfSharp6;
 

@@ -1,4 +1,4 @@
-// Stand-in for the PdfSharp 1.x classes PdfDocument and PdfPage as Form1.3.cs and Form1.4.cs call
+// Stand-in for the PdfSharp 1.x classes PdfDocument and PdfPage as Form1.ParameterReport.cs and Form1.MenusAndDevice.cs call
 // them; every call is handed on to PDFsharp 6.2.4.
 extern alias PdfSharp6;
 
