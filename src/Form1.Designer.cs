@@ -455,7 +455,7 @@ namespace CDMR_NEU_Kommunikation
                         listhelp += (decimalwert / 10 % 10).ToString();
                         listhelp += (decimalwert / 1 % 10).ToString();
                         listhelp += "Hz/s";
-                        Ereignisse[j] += ((float)(decimalwert / 100f)).ToString("0.00");
+                        Ereignisse[j] += (decimalwert / 100f).ToString("0.00");
                         Ereignisse[j] += "Hz/s";
                     }
                     else if (decimalwert == 12 || decimalwert == 32)
@@ -596,7 +596,7 @@ namespace CDMR_NEU_Kommunikation
                         listhelp += (decimalwert / 10 % 10).ToString();
                         listhelp += (decimalwert / 1 % 10).ToString();
                         listhelp += "Hz  ";
-                        Ereignisse[j] += ((float)(decimalwert / 100f)).ToString("0.00");
+                        Ereignisse[j] += (decimalwert / 100f).ToString("0.00");
                         Ereignisse[j] += "Hz\t";
                         decimalwert = array[(18 * i) + 12] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 13];
@@ -608,7 +608,7 @@ namespace CDMR_NEU_Kommunikation
                         listhelp += ",";
                         listhelp += (decimalwert / 1 % 10).ToString();
                         listhelp += "V  ";
-                        Ereignisse[j] += ((float)(decimalwert / 10f)).ToString("0.0");
+                        Ereignisse[j] += (decimalwert / 10f).ToString("0.0");
                         Ereignisse[j] += "V\t";
                         decimalwert = array[(18 * i) + 14] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 15];
@@ -620,7 +620,7 @@ namespace CDMR_NEU_Kommunikation
                         listhelp += ",";
                         listhelp += (decimalwert / 1 % 10).ToString();
                         listhelp += "V  ";
-                        Ereignisse[j] += ((float)(decimalwert / 10f)).ToString("0.0");
+                        Ereignisse[j] += (decimalwert / 10f).ToString("0.0");
                         Ereignisse[j] += "V\t";
                         decimalwert = array[(18 * i) + 16] * (int)Math.Pow(2, 8);
                         decimalwert += array[(18 * i) + 17];
@@ -632,7 +632,7 @@ namespace CDMR_NEU_Kommunikation
                         listhelp += ",";
                         listhelp += (decimalwert / 1 % 10).ToString();
                         listhelp += "V  ";
-                        Ereignisse[j] += ((float)(decimalwert / 10f)).ToString("0.0");
+                        Ereignisse[j] += (decimalwert / 10f).ToString("0.0");
                         Ereignisse[j] += "V\t";
                     }
                 }

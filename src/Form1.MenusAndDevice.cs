@@ -86,7 +86,7 @@ namespace CDMR_NEU_Kommunikation
                 // entries for both pages.
                 for (int i = 0; i < 50; i++)
                 {
-                    gfx.DrawString($"{Ereignisse[i].ToString()}"
+                    gfx.DrawString(Ereignisse[i]
                     , f, XBrushes.Black, new XRect(50, eventOffset, 0, 0), format);
                     eventOffset += 13;
                 }
@@ -149,7 +149,7 @@ namespace CDMR_NEU_Kommunikation
                 eventOffset = 149;
                 for (int i = 50; i < 100; i++)
                 {
-                    gfx.DrawString($"{Ereignisse[i].ToString()}"
+                    gfx.DrawString(Ereignisse[i]
                     , f, XBrushes.Black, new XRect(50, eventOffset, 0, 0), format);
                     eventOffset += 13;
                 }

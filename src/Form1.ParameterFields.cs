@@ -33,7 +33,7 @@ namespace CDMR_NEU_Kommunikation
                 if (isNewVersion)
                 {
                     //Code-Nr.:
-                    Parameter[0] = 98828289.ToString();
+                    Parameter[0] = "98828289";
                     //Seriennummer:
                     Parameter[1] = Serial_Number;
                 }

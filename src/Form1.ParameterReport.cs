@@ -36,7 +36,7 @@ namespace CDMR_NEU_Kommunikation
                 // the frame below is fixed in points and does not follow page.Width.
                 gfx.DrawString(CDMR_NEU_Kommunikation.Properties.Resources.docHeaderTitle, font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(0, 20, page.Width, 70), PdfSharp.Drawing.XStringFormats.Center);
                 //frame
-                p = new Pen(System.Drawing.Brushes.Black, (float)1.4d);
+                p = new Pen(System.Drawing.Brushes.Black, 1.4f);
                 // Outer frame from x 45 to 549 and y 70 to 800; every section line below runs
                 // between the same two x values, and the bottom edge at 800 also closes the
                 // signature box.
@@ -46,7 +46,7 @@ namespace CDMR_NEU_Kommunikation
                 gfx.DrawLine(p, 45, 800, 549, 800);
                 //subtitle
                 font = new PdfSharp.Drawing.XFont("Verdana", 10, PdfSharp.Drawing.XFontStyle.Regular);
-                p = new Pen(System.Drawing.Brushes.Black, (float)1.4d);
+                p = new Pen(System.Drawing.Brushes.Black, 1.4f);
                 // Read as offsets from the previous stop, these place the columns at x 150, 385
                 // and 445 when drawing starts at x 50.
                 tabstops = new float[] { 100, 235, 60 };
@@ -71,10 +71,10 @@ namespace CDMR_NEU_Kommunikation
                 gfx.DrawString(CDMR_NEU_Kommunikation.Properties.Resources.docGeneral, font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(0, 125, page.Width, 15), PdfSharp.Drawing.XStringFormats.Center);
                 gfx.DrawLine(p, 45, 145, 549, 145);
                 // Thin pen for the divider inside the section; section borders use the 1.4 pen.
-                p = new Pen(System.Drawing.Brushes.Black, (float)0.7d);
+                p = new Pen(System.Drawing.Brushes.Black, 0.7f);
                 gfx.DrawLine(p, 335, 145, 335, 305);
                 //general values
-                yPos = (double)149.0f;
+                yPos = 149.0;
                 lineSpacing = 13.7d;
                 font = new PdfSharp.Drawing.XFont("Verdana", 10, PdfSharp.Drawing.XFontStyle.Regular);
                 // From x 50 the option list starts at 170 and the selected value at 420, right of
@@ -132,7 +132,7 @@ namespace CDMR_NEU_Kommunikation
                 yPos = yPos + lineSpacing;
                 gfx.DrawString(CDMR_NEU_Kommunikation.Properties.Resources.docBlockade + "\t" + "[" + CDMR_NEU_Kommunikation.Properties.Resources.cb_blockadeItemOff + "/" + CDMR_NEU_Kommunikation.Properties.Resources.docBlocadeOptAusl + "/" + CDMR_NEU_Kommunikation.Properties.Resources.docBlocadeOptNO + "/" + CDMR_NEU_Kommunikation.Properties.Resources.docBlocadeOptNC + "]" + "\t" + blockageText, font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(50, yPos, 0, 0), f);
                 //horizontal line at the end of general settings
-                p = new Pen(System.Drawing.Brushes.Black, (float)1.4d);
+                p = new Pen(System.Drawing.Brushes.Black, 1.4f);
                 gfx.DrawLine(p, 45, 305, 549, 305);
                 //function settings
                 font = new PdfSharp.Drawing.XFont("Verdana", 13, PdfSharp.Drawing.XFontStyle.Bold);
@@ -140,7 +140,7 @@ namespace CDMR_NEU_Kommunikation
                 gfx.DrawLine(p, 45, 330, 549, 330);
                 // Thin pen for the grid inside the function table; the vertical lines from 330 to
                 // 590 also run through the vector surge rows.
-                p = new Pen(System.Drawing.Brushes.Black, (float)0.7d);
+                p = new Pen(System.Drawing.Brushes.Black, 0.7f);
                 gfx.DrawLine(p, 45, 350, 549, 350);
                 gfx.DrawLine(p, 205, 330, 205, 590);
                 gfx.DrawLine(p, 265, 330, 265, 590);
@@ -190,7 +190,7 @@ namespace CDMR_NEU_Kommunikation
                 // Sensitivity "0" shows cb_vk_sensitivity1 and any other value cb_vk_sensitivity2.
                 gfx.DrawString(CDMR_NEU_Kommunikation.Properties.Resources.label82 + "\t" + CDMR_NEU_Kommunikation.Properties.Resources.docVectorsurge + "\t" + ((Parameter[PVerschiebung + 65] == "1") ? CDMR_NEU_Kommunikation.Properties.Resources.cb_on : CDMR_NEU_Kommunikation.Properties.Resources.cb_off) + "\t" + (Convert.ToDouble(Parameter[PVerschiebung + 66]) / 100).ToString("0.00") +"°" + "\t" + ((Parameter[PVerschiebung + 67] == "0") ? CDMR_NEU_Kommunikation.Properties.Resources.cb_vk_sensitivity1 : CDMR_NEU_Kommunikation.Properties.Resources.cb_vk_sensitivity2) + "\t" + (Convert.ToDouble(Parameter[PVerschiebung + 68]) / 100).ToString("0.00") + "s" + "\t" + (Convert.ToDouble(Parameter[PVerschiebung + 69]) / 100).ToString("0.00") + "s", font, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(50, 555, 0, 0), f);
                 //remarks
-                p = new Pen(System.Drawing.Brushes.Black, (float)1.4d);
+                p = new Pen(System.Drawing.Brushes.Black, 1.4f);
                 gfx.DrawLine(p, 45, 590, 549, 590);
                 //remarks header
                 font = new PdfSharp.Drawing.XFont("Verdana", 13, PdfSharp.Drawing.XFontStyle.Bold);
@@ -211,7 +211,7 @@ namespace CDMR_NEU_Kommunikation
                     // Image.FromStream needs the stream open while the image is in use, so the
                     // copy and the drawing both happen inside the using block.
                     System.Drawing.Image img = System.Drawing.Image.FromStream(myStream);
-                    Bitmap myBitmap = new Bitmap(img, new System.Drawing.Size(Convert.ToInt32(Convert.ToDouble(img.Width)), Convert.ToInt32(Convert.ToDouble(img.Height))));
+                    Bitmap myBitmap = new Bitmap(img, new System.Drawing.Size(img.Width, img.Height));
                     // The bitmap is drawn at half its pixel size, e.g. a 200 × 100 image fills 100
                     // × 50 points from (48, 758).
                     gfx.DrawImage(myBitmap, new System.Drawing.Rectangle(48, 758, myBitmap.Width / 2, myBitmap.Height / 2));
