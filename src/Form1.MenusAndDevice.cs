@@ -11,8 +11,6 @@ namespace CDMR_NEU_Kommunikation
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		// Methods
-
 		private void druckenEreignisspeicherToolStripMenuItem_Click(object sender, EventArgs e)
 		{
             if (Ereignisspeicher_Loaded)
@@ -46,7 +44,7 @@ namespace CDMR_NEU_Kommunikation
                 //Oberer Bereich
                 XFont f = new XFont("Verdana", 10, XFontStyle.Regular);
 
-                XStringFormat format = new XStringFormat();
+                XStringFormat format;
 
                 myPen = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1.4F);
 
@@ -117,7 +115,6 @@ namespace CDMR_NEU_Kommunikation
 
                 tabStops = new float[] { 100f, 235f, 60f };
 
-                format = new XStringFormat();
                 format = XStringFormats.Default;
                 format.SetTabStops(0f, tabStops);
                 format.Alignment = XStringAlignment.Near;
@@ -790,13 +787,11 @@ namespace CDMR_NEU_Kommunikation
 				System.IO.StreamReader myFile_Startup = new StreamReader(Startup_file);
 				Parameter_Package = "";
 
-				int zaehler = 0;
 				while(!myFile_Startup.EndOfStream)
 				{
 					// Lines are joined without a separator, so a line break in the file must not
 					// split a field.
 					Parameter_Package = Parameter_Package + myFile_Startup.ReadLine();
-					zaehler++;
 				}
 
 				myFile_Startup.Close();

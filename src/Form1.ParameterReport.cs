@@ -50,7 +50,7 @@ namespace CDMR_NEU_Kommunikation
                 // Read as offsets from the previous stop, these place the columns at x 150, 385
                 // and 445 when drawing starts at x 50.
                 tabstops = new float[] { 100, 235, 60 };
-                PdfSharp.Drawing.XStringFormat f = new PdfSharp.Drawing.XStringFormat();
+                PdfSharp.Drawing.XStringFormat f;
                 // f is shared by every text row below that passes it. Each later SetTabStops call
                 // changes the columns for all text drawn after it, so a row must be drawn after
                 // its own table's tab stops are set.

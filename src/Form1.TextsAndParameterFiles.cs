@@ -292,14 +292,12 @@ namespace CDMR_NEU_Kommunikation
                     // already points at the failed file.
                     Speicherpfad = openFileDialog1.FileName;
                     Parameter_Package = "";
-                    int i = 0;
                     while (!SR.EndOfStream)
                     {
                         // Line breaks are dropped, not replaced by ';', so a value split over two
                         // lines is joined into one field. The saved file is written as one line
                         // without a break, so it reads back unchanged.
                         Parameter_Package += SR.ReadLine();
-                        i++;
                     }
                     SR.Close();
                     Parameter = Parameter_Package.Split(new char[] { ';' });
