@@ -44,13 +44,11 @@ namespace CDMR_NEU_Kommunikation
                 //Oberer Bereich
                 XFont f = new XFont("Verdana", 10, XFontStyle.Regular);
 
-                XStringFormat format;
-
                 myPen = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1.4F);
 
                 float[] tabStops = new float[] { 100f, 235f, 60f };
 
-                format = XStringFormats.Default;
+                XStringFormat format = XStringFormats.Default;
                 format.SetTabStops(0f, tabStops);
                 format.Alignment = XStringAlignment.Near;
                 format.LineAlignment = XLineAlignment.BaseLine;

@@ -50,11 +50,10 @@ namespace CDMR_NEU_Kommunikation
                 // Read as offsets from the previous stop, these place the columns at x 150, 385
                 // and 445 when drawing starts at x 50.
                 tabstops = new float[] { 100, 235, 60 };
-                PdfSharp.Drawing.XStringFormat f;
                 // f is shared by every text row below that passes it. Each later SetTabStops call
                 // changes the columns for all text drawn after it, so a row must be drawn after
                 // its own table's tab stops are set.
-                f = PdfSharp.Drawing.XStringFormats.Default;
+                PdfSharp.Drawing.XStringFormat f = PdfSharp.Drawing.XStringFormats.Default;
                 f.SetTabStops(0.0f, tabstops);
                 f.Alignment = PdfSharp.Drawing.XStringAlignment.Near;
                 // With BaseLine alignment and a zero-size rectangle, the y value given to
